@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Selnotec.Core.Serialization;
-using Selnotec.ERP.Model.Sales;
 using Selnotec.ERP.Model.Product;
-using Selnotec.Core.Domain;
 
 namespace Selnotec.ERP.Model.Order
 {

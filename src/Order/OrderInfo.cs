@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Selnotec.ERP.Common;
-using Selnotec.ERP.Model.Common;
 using Selnotec.ERP.Model.Logistics;
 using Selnotec.Common;
 using Selnotec.Domain.Service;
@@ -769,7 +768,7 @@ namespace Selnotec.ERP.Model.Order
                 //把剩余的折扣额分摊到数量最少的明细的折扣上
                 if (discountSumRemain > 0)
                 {
-                    this.details[minIndex].Discount += Math.Round(discountSumRemain / (decimal)this.details[minIndex].OrderAmount, 3);
+                    this.details[minIndex].Discount -= Math.Round(discountSumRemain / (decimal)this.details[minIndex].OrderAmount, 3);
                 }
             }
         }

@@ -49,6 +49,7 @@ namespace Selnotec.ERP.Model.Order
         /// </summary>
         public OrderLogInfo(Int64 orderID,Int32 logID, string pOper, string pIP, string pLogTxt, OrderLogType pOrderLogType,DateTime pLogTime,string pLogTypeName)
         {
+            order = new OrderInfo();
             order.Id = orderID;
             id = logID;
             oper = pOper;

@@ -1,7 +1,5 @@
 using System;
-using Selnotec.ERP.Common.Domain;
 using Selnotec.Card;
-using Selnotec.Core.Domain;
 
 namespace Selnotec.ERP.Model.Order
 {
@@ -45,7 +43,7 @@ namespace Selnotec.ERP.Model.Order
         /// <summary>
         /// 礼品卡信息
         /// </summary>
-        public Selnotec.Card.GiftCard Card { get ; set ; }
+        public Selnotec.ERP.Model.GiftCard.GiftCardInfoModel Card { get ; set ; }
 
         /// <summary>
         /// 支付金额,根据币种支付的金额，注意货币金额是有精度的，例如Yen(日元)不存在分，所以getpaysums，未考虑到多币种情况

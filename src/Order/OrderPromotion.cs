@@ -1,4 +1,3 @@
-using Selnotec.ERP.Model.Sales;
 
 namespace Selnotec.ERP.Model.Order
 {

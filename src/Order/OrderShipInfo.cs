@@ -1,5 +1,4 @@
 using System;
-using Selnotec.ERP.Model.Organization;
 
 namespace Selnotec.ERP.Model.Order
 {

@@ -1,6 +1,3 @@
-using Selnotec.ERP.Model.AfterSales;
-using Selnotec.Core.Serialization;
-using Selnotec.ERP.Model.Delivery;
 
 namespace Selnotec.ERP.Model.Order
 {

@@ -1,6 +1,5 @@
 using System;
 
-using Selnotec.ERP.Model.BASE;
 
 namespace Selnotec.ERP.Model.PO {
     /// <summary>

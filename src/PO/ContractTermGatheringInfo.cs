@@ -1,7 +1,6 @@
 using System;
 using Selnotec.Common;
 using Selnotec.ERP.Common;
-using Selnotec.ERP.Domain;
 
 namespace Selnotec.ERP.Model.PO
 {
