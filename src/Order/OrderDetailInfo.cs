@@ -591,10 +591,9 @@ namespace Selnotec.ERP.Model.Order
             {
                 return false;
             }
-            // Lines match on product code, suit code and suit row number. This throws when this
-            // line's productCode or suitCode field is null; the other side is compared through
-            // SuitCode, which turns null into "0".
-            return this.productCode.Equals(detail.ProductCode) && this.suitCode.Equals(detail.SuitCode) && this.suitId == detail.SuitSerial;
+            // Lines match on product code, suit code and suit row number. Both sides are compared
+            // through SuitCode, which turns a null or empty suit code into "0".
+            return string.Equals(this.productCode, detail.ProductCode) && this.SuitCode.Equals(detail.SuitCode) && this.suitId == detail.SuitSerial;
         }
 
         public override bool Equals(object obj)
@@ -614,9 +613,8 @@ namespace Selnotec.ERP.Model.Order
         /// <filterpriority>2</filterpriority>
         public override int GetHashCode()
         {
-            // Uses reference identity, so two lines that Equals calls equal can still have
-            // different hash codes; hashed collections will not treat them as the same key.
-            return base.GetHashCode();
+            // Built from the same fields that Equals compares, so equal lines share a hash code.
+            return HashCode.Combine(this.productCode, this.SuitCode, this.suitId);
         }
 
         /// <summary>

@@ -590,14 +590,15 @@ namespace Selnotec.ERP.Model.Order
         }
 
         /// <summary>
-        /// 移除订单明细并扣减货款
+        /// 移除订单明细并扣减货款和折扣额
         /// </summary>
         /// <param name="index"></param>
         public void RemoveDetail(int index)
         {
             OrderDetailInfo detail = this.details[index];
-            // Only GoodsSum is reduced here. DiscountSum keeps the removed line's share.
+            // Takes back what AddDetail added to GoodsSum and DiscountSum for this line.
             this.sumInfo.GoodsSum -= detail.TotalSum;
+            this.sumInfo.DiscountSum -= detail.Discount * (decimal)detail.OrderAmount;
             this.details.RemoveAt(index);
         }
 
@@ -872,10 +873,11 @@ namespace Selnotec.ERP.Model.Order
                     index2++;
                 }
                 // The remaining rounding gap goes per unit onto the eligible line with the
-                // smallest quantity, the first one on a tie, and only when positive.
+                // smallest quantity, the first one on a tie, and only when positive and some line
+                // is eligible.
                 decimal d = addDiscount2 - discountCalc2;
 
-                if (d > 0)
+                if (d > 0 && index1 >= 0)
                 {
                     this.details[index1].Discount += Math.Round(d / (decimal)this.details[index1].OrderAmount, 3);
                 }

@@ -32,7 +32,7 @@ namespace Selnotec.ERP.Model.Tests
 
             order.RemoveDetail(0);
             Assert.Equal(50m, order.SumInfo.GoodsSum);
-            Assert.Equal(10m, order.SumInfo.DiscountSum);
+            Assert.Equal(0m, order.SumInfo.DiscountSum);
             Assert.Equal("B2", Assert.Single(order.Details).ProductCode);
         }
 
@@ -145,6 +145,13 @@ namespace Selnotec.ERP.Model.Tests
             OrderInfo empty = new OrderInfo();
             empty.SumInfo.GoodsSum = 100m;
             Assert.Equal("订单明细不能为空", Assert.Throws<Exception>(() => empty.CalculateDetailVipDiscount(1m, 0.9m)).Message);
+
+            // Only special and largess lines: nothing takes the VIP amount.
+            OrderInfo special = new OrderInfo();
+            special.AddDetail(Line(special, 1, "A1", 1, 10m, 0m));
+            special.Details[0].IsSpecial = true;
+            special.CalculateDetailVipDiscount(1m, 0.9m);
+            Assert.Equal(0m, special.Details[0].Discount);
         }
 
         [Fact]
@@ -298,9 +305,15 @@ namespace Selnotec.ERP.Model.Tests
             other.SuitSerial = 5;
             Assert.True(line.Equals(other));
             Assert.True(line.Equals((object)other));
+            Assert.Single(new HashSet<OrderDetailInfo> { line, other });
             other.SuitCode = "T1";
             Assert.False(line.Equals(other));
             Assert.False(line.Equals((OrderDetailInfo)null));
+
+            // A blank suit code reads as the default one, and a line without a product code still compares.
+            OrderDetailInfo blank = new OrderDetailInfo(1L, null, "n", "件", 1, 1m, 0m, "M", "", 0);
+            Assert.True(blank.Equals(blank));
+            Assert.True(blank.Equals(new OrderDetailInfo(2L, null, "n", "件", 1, 1m, 0m, "M", OrderDetailInfo.defaultSuitCode, 0)));
         }
 
         [Fact]
