@@ -586,7 +586,7 @@ namespace Selnotec.ERP.Model.Order
             // Goods and discount totals move with the line. DiscountSum grows by unit discount
             // times quantity, e.g. 2.5 × 4 = 10.
             this.SumInfo.GoodsSum += detail.TotalSum;
-            this.SumInfo.DiscountSum += detail.Discount * (decimal)detail.OrderAmount;
+            this.SumInfo.DiscountSum += detail.Discount * detail.OrderAmount;
         }
 
         /// <summary>
@@ -598,7 +598,7 @@ namespace Selnotec.ERP.Model.Order
             OrderDetailInfo detail = this.details[index];
             // Takes back what AddDetail added to GoodsSum and DiscountSum for this line.
             this.sumInfo.GoodsSum -= detail.TotalSum;
-            this.sumInfo.DiscountSum -= detail.Discount * (decimal)detail.OrderAmount;
+            this.sumInfo.DiscountSum -= detail.Discount * detail.OrderAmount;
             this.details.RemoveAt(index);
         }
 
@@ -758,7 +758,7 @@ namespace Selnotec.ERP.Model.Order
                 //把单价差额分摊到数量最大的明细上
                 if (subSum != 0)
                 {
-                    decimal subD = Math.Round(subSum / (decimal)this.details[maxIndex].OrderAmount, 3);
+                    decimal subD = Math.Round(subSum / this.details[maxIndex].OrderAmount, 3);
 
                     this.details[maxIndex].Discount -= subD;
 
@@ -769,7 +769,7 @@ namespace Selnotec.ERP.Model.Order
                 //把剩余的折扣额分摊到数量最少的明细的折扣上
                 if (discountSumRemain > 0)
                 {
-                    this.details[minIndex].Discount -= Math.Round(discountSumRemain / (decimal)this.details[minIndex].OrderAmount, 3);
+                    this.details[minIndex].Discount -= Math.Round(discountSumRemain / this.details[minIndex].OrderAmount, 3);
                 }
             }
         }
@@ -838,9 +838,9 @@ namespace Selnotec.ERP.Model.Order
                     decimal discount1 = detail.FinalSellPrice - sellPrice;
                     detail.Discount += discount1;
 
-                    vipDiscountCalc += discount1 * (decimal)detail.OrderAmount;
+                    vipDiscountCalc += discount1 * detail.OrderAmount;
                     //商品销售价之和(使用抹零的单价)
-                    allGoodPrice += detail.FinalSellPrice * (decimal)detail.OrderAmount;
+                    allGoodPrice += detail.FinalSellPrice * detail.OrderAmount;
 
                 }
             }
@@ -861,7 +861,7 @@ namespace Selnotec.ERP.Model.Order
                         //解决首分配问题
                         decimal adddis = Math.Round((detail.FinalSellPrice / allGoodPrice) * addDiscount2, 3);
                         detail.Discount += adddis;
-                        discountCalc2 += adddis * (decimal)detail.OrderAmount;
+                        discountCalc2 += adddis * detail.OrderAmount;
 
                         //取出数量最小明细的索引
                         if (detail.OrderAmount < maxAmount)
@@ -879,7 +879,7 @@ namespace Selnotec.ERP.Model.Order
 
                 if (d > 0 && index1 >= 0)
                 {
-                    this.details[index1].Discount += Math.Round(d / (decimal)this.details[index1].OrderAmount, 3);
+                    this.details[index1].Discount += Math.Round(d / this.details[index1].OrderAmount, 3);
                 }
             }
         }

@@ -157,7 +157,7 @@ namespace Selnotec.ERP.Model.PO
             // becomes 12.5 and shows as 12, and 0.135 shows as 14.
             get
             {
-                return Convert.ToInt32(AmountTopRate * (decimal)100);
+                return Convert.ToInt32(AmountTopRate * 100);
             }
             // Stores the percent as a fraction rounded to four places, e.g. 12.345 becomes 0.1235
             // (midpoint rounded away from zero); finer input is lost.
@@ -199,7 +199,7 @@ namespace Selnotec.ERP.Model.PO
             {
                 // Same whole-percent view as AmountTopRate100; a stored 0.0575 reads back as 6, so
                 // a round trip through this property can change the value.
-                return Convert.ToInt32(AmountBottomRate * (decimal)100);
+                return Convert.ToInt32(AmountBottomRate * 100);
             }
             set { AmountBottomRate = Math.Round(value / 100, 4, MidpointRounding.AwayFromZero); }
         }
@@ -269,7 +269,7 @@ namespace Selnotec.ERP.Model.PO
             // The rate is held as a fraction and shown as a whole percent: 0.17 reads as 17.
             get { return Convert.ToInt32(InTaxRate * 100); }
             // Writing 17 stores 0.17; the value is divided by 100 and rounded to four places.
-            set { InTaxRate = Math.Round(Convert.ToDecimal(value) / (decimal)100, 4, MidpointRounding.AwayFromZero); }
+            set { InTaxRate = Math.Round(Convert.ToDecimal(value) / 100, 4, MidpointRounding.AwayFromZero); }
         }
         /// <summary>
         /// 提供商品质保期（天）
@@ -647,7 +647,7 @@ namespace Selnotec.ERP.Model.PO
             get { return DeductionRate * 100; }
             // A percent of 33.333 is stored as 0.3333, four decimal places, midpoint away from
             // zero.
-            set { DeductionRate = Math.Round(Convert.ToDecimal(value) / 100, 4, MidpointRounding.AwayFromZero); }
+            set { DeductionRate = Math.Round(value / 100, 4, MidpointRounding.AwayFromZero); }
         }
 
         /// <summary>
