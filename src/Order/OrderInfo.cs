@@ -719,7 +719,7 @@ namespace Selnotec.ERP.Model.Order
                 decimal Rate = Math.Round(this.SumInfo.GoodsSum / (this.SumInfo.GoodsSum + this.SumInfo.DiscountSum), 3);
                 decimal sum = 0;
                 int maxIndex = -1;                  //数量最大的明细索引
-                decimal maxSum = 0;                 //数量最大明细的数量
+                decimal maxAmount = 0;              //数量最大明细的数量
                 int minIndex = -1;                  //数量最小的明细索引
                 int minAmount = int.MaxValue;       //数量最小明细的数量
                 int index = 0;                      //当前明细索引
@@ -734,11 +734,11 @@ namespace Selnotec.ERP.Model.Order
                     //计算折扣后的总价
                     sum += sellPrice * detail.OrderAmount;
                     //取出数量最大明细的索引
-                    if (detail.OrderAmount > maxSum)
+                    if (detail.OrderAmount > maxAmount)
                     {
                         // The comparison is strict, so on a tie the first line with the largest
                         // quantity is kept. The same holds for the smallest quantity below.
-                        maxSum = detail.OrderAmount;
+                        maxAmount = detail.OrderAmount;
                         maxIndex = index;
                     }
                     //取出数量最少明细的索引
@@ -850,9 +850,9 @@ namespace Selnotec.ERP.Model.Order
             decimal addDiscount2 = vipDiscount - vipDiscountCalc;
             if (addDiscount2 > 0)
             {
-                int index1 = -1;
-                int maxAmount = int.MaxValue;
-                int index2 = 0;      //当前明细索引
+                int minIndex = -1;
+                int minAmount = int.MaxValue;
+                int index = 0;      //当前明细索引
                 foreach (OrderDetailInfo detail in this.details)
                 {
                     if (!detail.IsSpecial && !detail.IsLargess)//折扣去除赠品和特价商品
@@ -864,22 +864,22 @@ namespace Selnotec.ERP.Model.Order
                         discountCalc2 += adddis * detail.OrderAmount;
 
                         //取出数量最小明细的索引
-                        if (detail.OrderAmount < maxAmount)
+                        if (detail.OrderAmount < minAmount)
                         {
-                            maxAmount = detail.OrderAmount;
-                            index1 = index2;
+                            minAmount = detail.OrderAmount;
+                            minIndex = index;
                         }
                     }
-                    index2++;
+                    index++;
                 }
                 // The remaining rounding gap goes per unit onto the eligible line with the
                 // smallest quantity, the first one on a tie, and only when positive and some line
                 // is eligible.
                 decimal d = addDiscount2 - discountCalc2;
 
-                if (d > 0 && index1 >= 0)
+                if (d > 0 && minIndex >= 0)
                 {
-                    this.details[index1].Discount += Math.Round(d / this.details[index1].OrderAmount, 3);
+                    this.details[minIndex].Discount += Math.Round(d / this.details[minIndex].OrderAmount, 3);
                 }
             }
         }
